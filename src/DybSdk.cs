@@ -44,7 +44,7 @@ public class DybSdk : MonoSingleton<DybSdk>
 		UID = vals[0];
 		Token = vals[1];
 
-        Singleton<SDKManager>.Instance.LoginResponse();
+        Singleton<SDKManager>.Instance.LoginResponse(true);
 	}
 
 	public void PayCallback()

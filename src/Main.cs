@@ -14,10 +14,18 @@ public class Main : MonoBehaviour
     void Start()
     {
         Update();
-        // The SDK's listener is registered first; the sign-in prompt then shows until sign-in
-        // succeeds.
-        Singleton<SDKManager>.Instance.Initialize();
-        Singleton<SDKManager>.Instance.Login();
+        if (Application.platform == RuntimePlatform.IPhonePlayer)
+        {
+            // The iOS SDK is set going when it is made (DybSdk.Init), then asked for sign-in.
+            MonoSingleton<DybSdk>.Instance.Login();
+        }
+        else
+        {
+            // The SDK's listener is registered first; the sign-in prompt then shows until sign-in
+            // succeeds.
+            Singleton<SDKManager>.Instance.Initialize();
+            Singleton<SDKManager>.Instance.Login();
+        }
     }
 
     void Update()

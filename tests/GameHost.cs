@@ -17,6 +17,10 @@ static class GameHost
     static extern IntPtr AndroidRecordedCalls();
     [DllImport("gangaOnlineUnityHelper", EntryPoint = "clear_recorded_calls")]
     static extern void ClearAndroidRecordedCalls();
+    [DllImport("__Internal", EntryPoint = "recorded_calls")]
+    static extern IntPtr IosRecordedCalls();
+    [DllImport("__Internal", EntryPoint = "clear_recorded_calls")]
+    static extern void ClearIosRecordedCalls();
 
     /// <summary>
     /// Starts the game on the platform, with what Debug writes from then on going to the returned log.
@@ -27,6 +31,7 @@ static class GameHost
         Console.SetOut(log);
         Application.platform = platform;
         AndroidCalls();
+        IosCalls();
         new GameObject("Main").AddComponent<Main>().gameObject.SendMessage("Start");
         return log;
     }
@@ -46,6 +51,16 @@ static class GameHost
     {
         string calls = Marshal.PtrToStringUTF8(AndroidRecordedCalls());
         ClearAndroidRecordedCalls();
+        return calls;
+    }
+
+    /// <summary>
+    /// The calls the iOS SDK stand-in received since the last read, one line each.
+    /// </summary>
+    public static string IosCalls()
+    {
+        string calls = Marshal.PtrToStringUTF8(IosRecordedCalls());
+        ClearIosRecordedCalls();
         return calls;
     }
 }
