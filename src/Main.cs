@@ -26,6 +26,7 @@ public class Main : MonoBehaviour
             Singleton<SDKManager>.Instance.Initialize();
             Singleton<SDKManager>.Instance.Login();
         }
+        Singleton<SceneCameraMoveManager>.Instance.Initialize();
     }
 
     void Update()
