@@ -53,7 +53,7 @@ public class SceneCameraMoveTests
     public void TweenMoveGoesFromHereToTheClampedTargetThenCallsBack()
     {
         FightSceneBase scene = Scene(200, 1000);
-        TweenPosition tween = scene.sceneCamera.transform.FindChild("SceneContent").GetComponent<TweenPosition>();
+        TweenPosition tween = scene.sceneCamera.transform.FindChild("SceneContent").gameObject.GetComponent<TweenPosition>();
         bool finished = false;
         Mover.ReSetPosition(scene, ESceneCameraMoveType.TweenMove, -1000, () => finished = true);
         Assert.Equal((-100f, 5f, -800f, 5f, false), (tween.from.x, tween.from.y, tween.to.x, tween.to.y, finished));
