@@ -74,6 +74,7 @@ public class SceneCameraMoveManager : Singleton<SceneCameraMoveManager>
             tweenPosition.Restart();
             tweenPosition.from = tweenPosition.transform.localPosition;
             tweenPosition.to = new Vector3(targetPosX, tweenPosition.transform.localPosition.y, tweenPosition.transform.localPosition.z);
+            tweenPosition.onFinished.Clear();
             if (vCallFunction != null)
             {
                 EventDelegate.Add(tweenPosition.onFinished, vCallFunction);

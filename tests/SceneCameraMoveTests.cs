@@ -62,6 +62,16 @@ public class SceneCameraMoveTests
             tween.gameObject.SendMessage("Update");
         }
         Assert.Equal((-800f, 5f, 2f, true), (Content(scene).x, Content(scene).y, Content(scene).z, finished));
+
+        // A later tween calls back its own callback only.
+        int laterCalls = 0;
+        finished = false;
+        Mover.ReSetPosition(scene, ESceneCameraMoveType.TweenMove, -300, () => laterCalls++);
+        for (int frame = 0; frame < 100 && laterCalls == 0; frame++)
+        {
+            tween.gameObject.SendMessage("Update");
+        }
+        Assert.Equal((-300f, 1, false), (Content(scene).x, laterCalls, finished));
     }
 
     [Fact]

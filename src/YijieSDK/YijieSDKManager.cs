@@ -289,7 +289,8 @@ namespace YijieSDK
         public void SetRoleData(string roleId, string roleName, uint roleLevel, string serverID, string serverName)
         {
             // Role level is sent as a string; 12 becomes "12".
-            setRoleData(CurActivity.GetRawObject(), roleId, roleName, roleLevel.ToString(), serverID, serverName);
+            if (Application.platform == RuntimePlatform.Android)
+                setRoleData(CurActivity.GetRawObject(), roleId, roleName, roleLevel.ToString(), serverID, serverName);
         }
 
         /// <summary>
@@ -330,7 +331,8 @@ namespace YijieSDK
                 json.put("roleLevelMTime", Main.mTime.ToString());
             }
 
-            setData(CurActivity.GetRawObject(), "createrole", json.toString());
+            if (Application.platform == RuntimePlatform.Android)
+                setData(CurActivity.GetRawObject(), "createrole", json.toString());
         }
         /// <summary>
         /// 设置升级信息（进入游戏后调用）
@@ -371,7 +373,8 @@ namespace YijieSDK
                 json.put("roleCTime", Main.mTime.ToString());
             }
 
-            setData(CurActivity.GetRawObject(), "levelup", json.toString());
+            if (Application.platform == RuntimePlatform.Android)
+                setData(CurActivity.GetRawObject(), "levelup", json.toString());
         }
         /// <summary>
         /// 设置角色信息
@@ -420,7 +423,8 @@ namespace YijieSDK
                 json.put("roleCTime", Main.mTime.ToString());
             }
 
-            setData(CurActivity.GetRawObject(), "enterServer", json.toString());
+            if (Application.platform == RuntimePlatform.Android)
+                setData(CurActivity.GetRawObject(), "enterServer", json.toString());
         }
 
         /// <summary>
