@@ -71,8 +71,7 @@ public class IosPaySdk : MonoSingleton<IosPaySdk>
     {
         // An empty stored string yields a list holding one empty string, never an empty list.
         var vals = str.Split(';');
-        var ret = new List<string>(vals);
-        return ret;
+        return new List<string>(vals);
     }
 
     /// <summary>

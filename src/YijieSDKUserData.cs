@@ -7,10 +7,10 @@ public class YijieSDKUserData : SDKBaseUserData
     /// <summary>
     /// The channel id is stored in logintype and the product id in appid.
     /// </summary>
-    public YijieSDKUserData(long InsideID, string ChananelId, string ChannelUserId, string UserName, string Token, string ProductID)
+    public YijieSDKUserData(long InsideID, string ChannelId, string ChannelUserId, string UserName, string Token, string ProductID)
     {
         insideUserID = InsideID;
-        logintype = ChananelId;
+        logintype = ChannelId;
         userid = ChannelUserId;
         nickname = UserName;
         token = Token;
@@ -20,7 +20,6 @@ public class YijieSDKUserData : SDKBaseUserData
     public override string ToString()
     {
         // This text includes the token, so anything that logs it also records the token.
-        string log = "## id:" + insideUserID.ToString() + " channelId:" + logintype + " ChannelUserId:" + userid + " UserName:" + nickname + " Token:" + token + " ProductCode:" + appid;
-        return log;
+        return "## id:" + insideUserID.ToString() + " channelId:" + logintype + " ChannelUserId:" + userid + " UserName:" + nickname + " Token:" + token + " ProductCode:" + appid;
     }
 }

@@ -11,8 +11,7 @@ namespace Common
             // Round-trips through UTF-8. Unpaired surrogates come back as U+FFFD, and null input
             // throws.
             Byte[] encodedBytes = utf8.GetBytes(input);
-            String decodedString = utf8.GetString(encodedBytes);
-            return decodedString;
+            return utf8.GetString(encodedBytes);
         }
     }
 }
